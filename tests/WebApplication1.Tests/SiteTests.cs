@@ -166,7 +166,8 @@ namespace WebApplication1.Tests
         {
             using var site = new Site(_folder);
             var client = site.CreateClient();
-            var users = site.Services.CreateScope().ServiceProvider.GetRequiredService<UserManager<IdentityUser>>();
+            using var scope = site.Services.CreateScope();
+            var users = scope.ServiceProvider.GetRequiredService<UserManager<IdentityUser>>();
 
             var saved = await Post(client, "/Admin/UserConf", "Email=ann@example.com&Password=Secret-123");
             Assert.Contains("Data saved successfully", await saved.Content.ReadAsStringAsync());
