@@ -136,12 +136,10 @@ namespace AspNetCore
     foreach(string i in s) {
         // The segment after the last "/" is taken as the file name.
         string[] si = i.Split("/");
-        // The name is lowercased so the extension test ignores case. The lowercased name also
-        // becomes the Text and Value of the list item.
-        si[si.Length - 1] = si[si.Length - 1].ToLower();
-        // "Photo.JPG" becomes "photo.jpg" and splits into "photo" and "jpg". A name with no dot
-        // yields one part, the whole name.
-        string[] sisi = si[si.Length - 1].Split(".");
+        // Only the extension test uses the lowercased name; the list item keeps the name as it
+        // is on disk. "Photo.JPG" splits into "photo" and "jpg". A name with no dot yields one
+        // part, the whole name.
+        string[] sisi = si[si.Length - 1].ToLower().Split(".");
         if (sisi[sisi.Length - 1] == "jpg" || sisi[sisi.Length - 1] == "jpeg" || sisi[sisi.Length - 1] == "gif" || sisi[sisi.Length - 1] == "tif" || sisi[sisi.Length - 1] == "tiff" || sisi[sisi.Length - 1] == "png" || sisi[sisi.Length - 1] == "jpe" || sisi[sisi.Length - 1] == "jfif" || sisi[sisi.Length - 1] == "bmp") {
             l.Add(new SelectListItem() { Text = si[si.Length - 1], Value = si[si.Length - 1]});
         }

@@ -143,20 +143,20 @@ namespace WebApplication1.Tests
         public async Task HomeConfSavesWhatHomeOptShowsAfterARestart()
         {
             string images = Directory.CreateDirectory(Path.Combine(_folder, "images")).FullName;
-            foreach (string name in new[] { "a.png", "b.jpg", "notes.txt" })
+            foreach (string name in new[] { "a.png", "B.JPG", "notes.txt" })
             {
                 File.WriteAllText(Path.Combine(images, name), "x");
             }
             using (var site = new Site(_folder))
             {
-                var reply = await Post(site.CreateClient(), "/Admin/HomeConf", "Title=Athmar&MI1=b.jpg&MI3=a.png");
+                var reply = await Post(site.CreateClient(), "/Admin/HomeConf", "Title=Athmar&MI1=B.JPG&MI3=a.png");
                 Assert.Contains("Data saved successfully", await reply.Content.ReadAsStringAsync());
             }
             using var restarted = new Site(_folder);
             string page = await restarted.CreateClient().GetStringAsync("/Admin/HomeOpt");
             Assert.Contains("<input id=\"Title\" name=\"Title\" type=\"text\" value=\"Athmar\" />", page);
             Assert.DoesNotContain("notes.txt", page);
-            Assert.Contains("<option selected=\"selected\" value=\"b.jpg\">", Regex.Match(page, "<select id=\"MI1\".*?</select>", RegexOptions.Singleline).Value);
+            Assert.Contains("<option selected=\"selected\" value=\"B.JPG\">", Regex.Match(page, "<select id=\"MI1\".*?</select>", RegexOptions.Singleline).Value);
             Assert.Contains("<option selected=\"selected\" value=\"a.png\">", Regex.Match(page, "<select id=\"MI2\".*?</select>", RegexOptions.Singleline).Value);
             Assert.DoesNotContain("id=\"MI3\"", page);
         }
